@@ -1177,7 +1177,7 @@ namespace Sudoku
 
         private void btnOption_Click(object sender, EventArgs e)
         {
-
+            optionToolStripMenuItem.ShowDropDown();
         }
         
         private void btnBack_Click(object sender, EventArgs e)

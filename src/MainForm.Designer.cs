@@ -782,6 +782,7 @@ namespace Sudoku
                           "Saved File Not Found",
                           MessageBoxButtons.OK,
                           MessageBoxIcon.Stop);
+                return;
             }
 
             this.game.LoadPuzzle();

@@ -155,11 +155,9 @@ namespace Sudoku
             normalFormWidth = this.Width;
 
             increasePercentageY = decimal.Round(
-                Math.Abs((this.maximizeFormHeight = maximizeFormHeight) 
-                / this.normalFormHeight), 10);
+                Math.Abs(this.maximizeFormHeight / this.normalFormHeight), 10);
             increasePercentageX = decimal.Round(
-                Math.Abs((this.maximizeFormWidth = maximizeFormWidth) 
-                / normalFormWidth), 10);
+                Math.Abs(this.maximizeFormWidth / normalFormWidth), 10);
 
             relocationPercentageX = decimal.Round(
                 Math.Abs(maximizeFormWidth / normalFormWidth), 10);

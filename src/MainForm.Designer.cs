@@ -169,7 +169,7 @@ namespace Sudoku
             this.newButtonSize =
                 (int)(increasePercentageY * normalButtonsSize);
             this.newButtonTextSizeMax =
-                (int)(increasePercentageY * (decimal)20.25);
+                (int)(increasePercentageY * 20.25m);
             this.newButtonTextSizeMin =
                 (int)(increasePercentageY * 7);
 
@@ -225,7 +225,7 @@ namespace Sudoku
                 (int)(increasePercentageY * normalSquareSize);
 
             this.relocateSquareSpace =
-                Math.Abs((decimal)newGridSize / (decimal)normalgridSize);
+                Math.Abs((decimal)newGridSize / normalgridSize);
             this.newSquareSpaceSize =
                 (int)(relocateSquareSpace * 8);
 
@@ -251,7 +251,7 @@ namespace Sudoku
             this.newFunctionButtonHeight =
                 (int)(increasePercentageY * normalFunctionButtonHeight);            
             this.newFunctionButtonTextSize =
-                (int)(increasePercentageX * (decimal)9.75);
+                (int)(increasePercentageX * 9.75m);
 
             this.buttonClearSquareMaxLocation = new Point(
                 (int)(relocationPercentageX * buttonClearSquare.Location.X),
@@ -293,7 +293,7 @@ namespace Sudoku
             this.newLblDiffDisplayHeight =
                 (int)(increasePercentageY * normalLblDiffDisplayHeight);            
             this.newDiffDisplayTextSize = 
-                (int)(increasePercentageX * (decimal)15);
+                (int)(increasePercentageX * 15);
 
             this.labelDiffDisplayMaxLocation = new Point(
                 (int)(relocationPercentageX * this.labelDifficultyDisplay.Location.X),
@@ -308,7 +308,7 @@ namespace Sudoku
             this.newLblDiffHeight =
                 (int)(increasePercentageY * normalLblDiffHeight);
             this.newDiffTextSize = 
-                (int)(increasePercentageX * (decimal)14.25);
+                (int)(increasePercentageX * 14.25m);
 
             this.labelDiffMaxLocation = new Point(
                 (int)(relocationPercentageX * labelDifficulty.Location.X),
@@ -912,20 +912,20 @@ namespace Sudoku
             #region change button value size
             foreach (Button vsBtn in allButton)
             {
-                vsBtn.Font = new Font("Segoe UI", (float)(20.25));
+                vsBtn.Font = new Font("Segoe UI", 20.25F);
             }
             #endregion
 
             #region change button function size
             foreach (Button fsBtn in allfunctionButton)
             {
-                fsBtn.Font = new Font("Verdana", (float)(9.75), FontStyle.Bold);
+                fsBtn.Font = new Font("Verdana", 9.75F, FontStyle.Bold);
             }
             #endregion
 
             #region change button difficulty size
-            labelDifficultyDisplay.Font = new Font("Verdana", (float)(15), FontStyle.Regular);
-            labelDifficulty.Font = new Font("Verdana", (float)(14.25), FontStyle.Bold);
+            labelDifficultyDisplay.Font = new Font("Verdana", 15F, FontStyle.Regular);
+            labelDifficulty.Font = new Font("Verdana", 14.25F, FontStyle.Bold);
             #endregion
             
             RestoreButtonValue();
@@ -1016,8 +1016,8 @@ namespace Sudoku
             #endregion
 
             #region change label size
-            labelDifficultyDisplay.Font = new Font("Verdana", (float)this.newDiffDisplayTextSize, FontStyle.Regular);
-            labelDifficulty.Font = new Font("Verdana", (float)this.newDiffTextSize, FontStyle.Bold);
+            labelDifficultyDisplay.Font = new Font("Verdana", this.newDiffDisplayTextSize, FontStyle.Regular);
+            labelDifficulty.Font = new Font("Verdana", this.newDiffTextSize, FontStyle.Bold);
             #endregion
 
             MaximizeButtonValue();

@@ -734,7 +734,7 @@ namespace Sudoku
 
             selectedButton.BackColor = System.Drawing.Color.Gainsboro;
 
-            for (int count = 0; count < 15; count++)
+            for (int count = 0; count < allButtons.Length; count++)
             {
                 if (selectedButton != allButtons[count])
                 {

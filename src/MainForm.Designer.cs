@@ -81,7 +81,7 @@ namespace Sudoku
 
         private Point originalButtonClearSquareLocation = new Point(541, 296);
         private Point originalButtonClearNumberLocation = new Point(541, 327);
-        private Point originalButtonClearValueLocation = new Point(541, 358);
+        private Point originalButtonCheckValuesLocation = new Point(541, 358);
         private Point originalButtonCheckFinishedLocation = new Point(541, 389);
         private Point originalButtonHintLocation = new Point(541, 420);
         private Point originalButtonShowSolutionLocation = new Point(541, 451);
@@ -892,7 +892,7 @@ namespace Sudoku
             #region buttonFunction location
             buttonClearSquare.Location = originalButtonClearSquareLocation;
             buttonClearNumber.Location = originalButtonClearNumberLocation;
-            buttonCheckValues.Location = originalButtonClearValueLocation;;
+            buttonCheckValues.Location = originalButtonCheckValuesLocation;
             buttonCheckFinished.Location = originalButtonCheckFinishedLocation;
             buttonHint.Location = originalButtonHintLocation;
             buttonShowSolution.Location = originalButtonShowSolutionLocation;

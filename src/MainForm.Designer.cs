@@ -1035,21 +1035,15 @@ namespace Sudoku
         {
             if (currentPuzzle != null)
             {
-                for (int row = currentPuzzle.Puzzles.GetLowerBound(0); row <= currentPuzzle.Puzzles.GetUpperBound(0); row++)
+                foreach (Square square in currentPuzzle.Puzzles)
                 {
-                    for (int column = currentPuzzle.Puzzles.GetLowerBound(1); column <= currentPuzzle.Puzzles.GetUpperBound(1); column++)
-                    {
-                        Square BtnValue;
-                        BtnValue = currentPuzzle.Puzzles[row, column];
+                    square.Button.Location = new Point(
+                        maximizedSquareLocation[square.GetColumnPosition],
+                        maximizedSquareLocation[square.GetRowPosition]);
 
-                        BtnValue.Button.Location = new Point(
-                            maximizedSquareLocation[BtnValue.GetColumnPosition],
-                            maximizedSquareLocation[BtnValue.GetRowPosition]);
+                    MaximizeOneButtonText(square);
 
-                        MaximizeOneButtonText(BtnValue);
-
-                        BtnValue.Button.Size = new Size(newSquareSize, newSquareSize);
-                    }
+                    square.Button.Size = new Size(newSquareSize, newSquareSize);
                 }
             }
         }
@@ -1087,39 +1081,33 @@ namespace Sudoku
         {
             if (currentPuzzle != null)
             {
-                for (int row = currentPuzzle.Puzzles.GetLowerBound(0); row <= currentPuzzle.Puzzles.GetUpperBound(0); row++)
+                foreach (Square square in currentPuzzle.Puzzles)
                 {
-                    for (int column = currentPuzzle.Puzzles.GetLowerBound(1); column <= currentPuzzle.Puzzles.GetUpperBound(1); column++)
+                    square.Button.Location = new Point(
+                        originalSquareLocation[square.GetColumnPosition],
+                        originalSquareLocation[square.GetRowPosition]);
+
+                    if (square is UserSquare)
                     {
-                        Square BtnValue;
-                        BtnValue = currentPuzzle.Puzzles[row, column];
-
-                        BtnValue.Button.Location = new Point(
-                            originalSquareLocation[BtnValue.GetColumnPosition],
-                            originalSquareLocation[BtnValue.GetRowPosition]);
-
-                        if (BtnValue is UserSquare)
+                        if (square.Button.Text.Length < 3)
                         {
-                            if (BtnValue.Button.Text.Length < 3)
-                            {
-                                BtnValue.Button.Font = new Font("Verdana", 20.25F);
-                            }
-                            else if (BtnValue.Button.Text.Length < 7)
-                            {
-                                BtnValue.Button.Font = new Font("Verdana", 7, FontStyle.Bold);
-                            }
-                            else
-                            {
-                                BtnValue.Button.Font = new Font("Verdana", 6, FontStyle.Bold);
-                            }
+                            square.Button.Font = new Font("Verdana", 20.25F);
+                        }
+                        else if (square.Button.Text.Length < 7)
+                        {
+                            square.Button.Font = new Font("Verdana", 7, FontStyle.Bold);
                         }
                         else
                         {
-                            BtnValue.Button.Font = new Font("Verdana", 20.25F, FontStyle.Bold);
+                            square.Button.Font = new Font("Verdana", 6, FontStyle.Bold);
                         }
-
-                        BtnValue.Button.Size = new Size(normalSquareSize, normalSquareSize);
                     }
+                    else
+                    {
+                        square.Button.Font = new Font("Verdana", 20.25F, FontStyle.Bold);
+                    }
+
+                    square.Button.Size = new Size(normalSquareSize, normalSquareSize);
                 }
             }
         }

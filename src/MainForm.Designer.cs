@@ -327,7 +327,7 @@ namespace Sudoku
         {
             // disable the buttons in case there is a saved game to restore
             EnableButtons(false);
-            this.label9.Text = "Current Windows Size: " + this.Size.ToString();
+            this.labelWindowSize.Text = "Current Windows Size: " + this.Size.ToString();
         }
 
         /// <summary>
@@ -846,7 +846,7 @@ namespace Sudoku
             this.grid.Visible = false;
             this.formState.Restore(this);
             isMaximize = false;
-            label9.Text = "Current Windows Size: " + this.Size.ToString();
+            labelWindowSize.Text = "Current Windows Size: " + this.Size.ToString();
 
             #region show in original size
 
@@ -940,7 +940,7 @@ namespace Sudoku
             this.grid.Visible = false;
             this.formState.Maximize(this);
             isMaximize = true;
-            label9.Text = "Current Windows Size: " + this.Size.ToString();
+            labelWindowSize.Text = "Current Windows Size: " + this.Size.ToString();
 
             #region show in maximize size
             #region all buttons number and square number Size
@@ -1247,7 +1247,7 @@ namespace Sudoku
             this.tipsForSolvingPuzzlesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutVelreroSudokuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.updateLogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.label9 = new System.Windows.Forms.Label();
+            this.labelWindowSize = new System.Windows.Forms.Label();
             this.lblVersion = new System.Windows.Forms.Label();
             this.buttonNumber1 = new System.Windows.Forms.Button();
             this.buttonNumber2 = new System.Windows.Forms.Button();
@@ -1511,16 +1511,16 @@ namespace Sudoku
             this.updateLogToolStripMenuItem.Text = "Update Log";
             this.updateLogToolStripMenuItem.Click += new EventHandler(this.updateLogToolStripMenuItem_Click);
             // 
-            // label9
+            // labelWindowSize
             // 
-            this.label9.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.label9.AutoSize = true;
-            this.label9.ForeColor = Color.White;
-            this.label9.Location = new Point(3, 496);
-            this.label9.Name = "label9";
-            this.label9.Size = new Size(111, 13);
-            this.label9.TabIndex = 20;
-            this.label9.Text = "Current Windows Size";
+            this.labelWindowSize.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.labelWindowSize.AutoSize = true;
+            this.labelWindowSize.ForeColor = Color.White;
+            this.labelWindowSize.Location = new Point(3, 496);
+            this.labelWindowSize.Name = "labelWindowSize";
+            this.labelWindowSize.Size = new Size(111, 13);
+            this.labelWindowSize.TabIndex = 20;
+            this.labelWindowSize.Text = "Current Windows Size";
             // 
             // lblVersion
             // 
@@ -2071,7 +2071,7 @@ namespace Sudoku
             this.ClientSize = new Size(728, 513);
             this.Controls.Add(this.introPanel);
             this.Controls.Add(this.lblVersion);
-            this.Controls.Add(this.label9);
+            this.Controls.Add(this.labelWindowSize);
             this.Controls.Add(this.grid);
             this.Controls.Add(this.labelFinished);
             this.Controls.Add(this.buttonShowSolution);
@@ -2130,7 +2130,7 @@ namespace Sudoku
         private System.Windows.Forms.ToolStripMenuItem howToPlaySudokuToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tipsForSolvingPuzzlesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutVelreroSudokuToolStripMenuItem;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label labelWindowSize;
         private System.Windows.Forms.ToolStripMenuItem optionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fullScreenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem normalScreenToolStripMenuItem;
